@@ -1,0 +1,3 @@
+public class ChayChu {
+	public static bool fly;
+}

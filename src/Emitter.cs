@@ -1,0 +1,3 @@
+public class Emitter {
+	public static bool boss;
+}

@@ -1,0 +1,3 @@
+public class TeamDich {
+	public static float speed=1f;
+}

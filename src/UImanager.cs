@@ -1,0 +1,3 @@
+public class UImanager {
+	public static int lever=1,score_,test_boss=1;
+}

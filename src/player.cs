@@ -1,0 +1,3 @@
+public class player {
+	public static bool die;
+}
