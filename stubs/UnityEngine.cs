@@ -39,7 +39,7 @@ namespace UnityEngine {
 			}
 			SendMessage("Update");
 		}
-		public static void Destroy(GameObject original) {}
+		public static void Destroy(GameObject obj) {}
 		public static void Instantiate(GameObject original,Vector3 position,Quaternion rotation)=>WriteLine($"{original.name} at {position.x}, {position.y}");
 	}
 }
